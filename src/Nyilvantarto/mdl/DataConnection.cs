@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Collections.Generic;
 using System.Linq;
 using Npgsql;
@@ -187,6 +187,8 @@ namespace Nyilvantarto.mdl
                 try
                 {
                     NpgsqlCommand command = new NpgsqlCommand(sql, conn);
+                    // Npgsql 4.1 cannot read composite and composite array columns into a DataTable, so every column is read as text.
+                    command.AllResultTypesAreUnknown = true;
                     foreach (NpgsqlParameter p in parameters)
                     {
                         command.Parameters.Add(p);
@@ -363,19 +365,19 @@ namespace Nyilvantarto.mdl
         public DataTable findJarmu(Nyilvantarto.utils.Criteria feltetel)
         {
             String sql = "select * from jarmu " + feltetel.getCriteria();
-            return list(sql);
+            return list(sql, feltetel.getParameters());
         }
 
         public DataTable findDolgozo(Nyilvantarto.utils.Criteria feltetel)
         {
             String sql = "select * from dolgozo " + feltetel.getCriteria();
-            return list(sql);
+            return list(sql, feltetel.getParameters());
         }
 
         public DataTable findIngatlan(Nyilvantarto.utils.Criteria feltetel)
         {
             String sql = "select * from ingatlan " + feltetel.getCriteria();
-            return list(sql);
+            return list(sql, feltetel.getParameters());
         }
 
         public void insertIngatlan(Ingatlan uj)
