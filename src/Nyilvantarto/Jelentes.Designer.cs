@@ -29,6 +29,7 @@ namespace Nyilvantarto
             this.jelentesTextBox.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.jelentesTextBox.Size = new System.Drawing.Size(584, 362);
             this.jelentesTextBox.TabIndex = 0;
+            this.jelentesTextBox.TabStop = false;
             // 
             // Jelentes
             // 

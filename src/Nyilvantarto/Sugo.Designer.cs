@@ -28,6 +28,7 @@ namespace Nyilvantarto
             this.sugoTextBox.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.sugoTextBox.Size = new System.Drawing.Size(584, 362);
             this.sugoTextBox.TabIndex = 0;
+            this.sugoTextBox.TabStop = false;
             this.sugoTextBox.Text = "Munkamenet\r\n" +
     "  Szerver konfiguráció: a PostgreSQL szerver címe, portja, a felhasználó, a jelszó és az adatbázis neve.\r\n" +
     "  Kapcsolat nyitása / bontása: kapcsolódás az adatbázishoz, illetve a kapcsolat lezárása.\r\n" +

@@ -876,6 +876,7 @@ namespace nyilvantarto
                         rendid = rendezvenylist[utolsojelolt].rendid;
                         rendnev.Text = rendezvenylist[utolsojelolt].rendnev;
                         rendido.Value = rendezvenylist[utolsojelolt].rendido;
+                        rendido2.Value = rendezvenylist[utolsojelolt].rendido2;
                         rendmegrend.Text = rendezvenylist[utolsojelolt].rendmegrend;
                         rendcim.Text = rendezvenylist[utolsojelolt].rendcim;
                         rendtel.Text = rendezvenylist[utolsojelolt].rendtel;
@@ -886,8 +887,6 @@ namespace nyilvantarto
                         rendegyeb.Text = rendezvenylist[utolsojelolt].rendegyeb;
                         rendosszeg.Text = rendezvenylist[utolsojelolt].rendosszeg.ToString();
                         rendeloleg.Text = rendezvenylist[utolsojelolt].rendeloleg.ToString();
-                        // The edit screen restores only the start time. rendido2 keeps the value
-                        // set when the fields were cleared.
                         rendterem.SelectedIndex = rendezvenylist[utolsojelolt].rendterem;
                         eteldarab.Text = "";
                         etellista.Text = "";

@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace nyilvantarto
+{
+    public partial class App : Application
+    {
+    }
+}
