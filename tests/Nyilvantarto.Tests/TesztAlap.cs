@@ -40,7 +40,7 @@ namespace Nyilvantarto.Tests
         public void Dispose()
         {
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();
-            kapcsolat.disconnect();
+            if (Mezo<bool>(kapcsolat, "connState")) kapcsolat.disconnect();
         }
 
         protected static T Mezo<T>(object o, string nev)
