@@ -11,11 +11,6 @@ namespace Nyilvantarto.Tests
 {
     public class JarmuTests : TesztAlap
     {
-        private void Felvesz(Jarmu j)
-        {
-            kapcsolat.insertJarmu(j);
-        }
-
         private static Szemelyauto Auto(string alvazszam)
         {
             return new Szemelyauto(alvazszam, "benzin", "Opel", "Astra", new List<TankolasRekord>(), 400, 5);
@@ -29,8 +24,8 @@ namespace Nyilvantarto.Tests
         [Fact]
         public void JarmuvekListazasa()
         {
-            Felvesz(Auto("A1"));
-            Felvesz(new Teherauto("T1", "MAN", "diesel", "TGX", new List<TankolasRekord>(), 18000));
+            kapcsolat.insertJarmu(Auto("A1"));
+            kapcsolat.insertJarmu(new Teherauto("T1", "MAN", "diesel", "TGX", new List<TankolasRekord>(), 18000));
             Kattint(form1, "toolStripSplitButton2");
             Assert.Equal(new[] { "A1", "T1" }, Elso(Lista).OrderBy(s => s).ToArray());
         }
@@ -72,8 +67,8 @@ namespace Nyilvantarto.Tests
         [Fact]
         public void AlosztalybanTaroltJarmuTorlese()
         {
-            Felvesz(Auto("A1"));
-            Felvesz(new Munkagep("M1", "JCB", "diesel", "3CX", new List<TankolasRekord>(), "kotrógép", 110));
+            kapcsolat.insertJarmu(Auto("A1"));
+            kapcsolat.insertJarmu(new Munkagep("M1", "JCB", "diesel", "3CX", new List<TankolasRekord>(), "kotrógép", 110));
             kapcsolat.deleteJarmu("M1");
             Kattint(form1, "toolStripSplitButton2");
             Assert.Equal(new[] { "A1" }, Elso(Lista));
@@ -83,8 +78,8 @@ namespace Nyilvantarto.Tests
         [Fact]
         public void JarmuKeresese()
         {
-            Felvesz(Auto("A1"));
-            Felvesz(new Teherauto("T1", "MAN", "diesel", "TGX", new List<TankolasRekord>(), 18000));
+            kapcsolat.insertJarmu(Auto("A1"));
+            kapcsolat.insertJarmu(new Teherauto("T1", "MAN", "diesel", "TGX", new List<TankolasRekord>(), 18000));
             Tankol("T1", "B1", 40);
             Kattint(form1, "keresésToolStripMenuItem2");
             Kereses k = Nyitott<Kereses>();
@@ -99,8 +94,8 @@ namespace Nyilvantarto.Tests
         [Fact]
         public void TankolasokRogziteseEsOsszfogyasztas()
         {
-            Felvesz(Auto("A1"));
-            Felvesz(Auto("A2"));
+            kapcsolat.insertJarmu(Auto("A1"));
+            kapcsolat.insertJarmu(Auto("A2"));
             Kattint(form1, "toolStripSplitButton2");
             foreach (DataGridViewRow sor in Mezo<DataGridView>(form1, "adatLista").Rows)
                 sor.Selected = sor.Cells[0].Value.ToString() == "A2";
@@ -127,7 +122,7 @@ namespace Nyilvantarto.Tests
         [Fact]
         public void KovetkezoTankolasIndex()
         {
-            Felvesz(Auto("A1"));
+            kapcsolat.insertJarmu(Auto("A1"));
             Func<object> index = () => kapcsolat.list("SELECT j.UjTankolas FROM jarmu j").Rows[0][0];
             Assert.Equal(1, index());
             Tankol("A1", "B1", 10);
