@@ -100,9 +100,9 @@ namespace Nyilvantarto
 
         private void dolgozókTörléseToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            // This only rejects vehicle and real-estate lists. Any other grid content passes,
-            // including statistics results, so the selected rows are read as employees.
-            if (jarmuListaVan || ingatlanListaVan)
+            // Only a grid with the employees' szemelyiszam column passes: the employee list or an
+            // employee search. Statistics, vehicle and real-estate results are rejected.
+            if (jarmuListaVan || ingatlanListaVan || !adatLista.Columns.Contains("szemelyiszam"))
             {
                 MessageBox.Show("Ez a művelet csak akkor hajtható végre, ha jelenleg dolgozók vannak listázva.", "Hiba", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
@@ -114,9 +114,8 @@ namespace Nyilvantarto
             {
                 foreach (DataGridViewRow row in adatLista.SelectedRows)
                 {
-                    // Employees are deleted by the value in column 1, while vehicles use column 0.
-                    // This depends on the column order that listDolgozok returns.
-                    kapcsolat.deleteDolgozo(row.Cells[1].Value.ToString());
+                    // Employees are deleted by their szemelyiszam column, wherever it stands.
+                    kapcsolat.deleteDolgozo(row.Cells["szemelyiszam"].Value.ToString());
                 }
             }
         }

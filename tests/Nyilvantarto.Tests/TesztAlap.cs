@@ -22,8 +22,8 @@ namespace Nyilvantarto.Tests
 
         protected TesztAlap()
         {
-            // PostgreSQL reads the dates that DataConnection formats with the current culture in MDY order.
-            Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
+            // A culture that writes the day first, while PostgreSQL reads text dates month first.
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("en-GB");
             form1 = new Form1();
             form1.Show();
             kapcsolat = Mezo<DataConnection>(form1, "kapcsolat");

@@ -107,17 +107,16 @@ namespace Nyilvantarto.mdl
                     String sql = @"INSERT INTO Dolgozo VALUES (
 	                                            @szemelyiszam,
 	                                            @nev,
-	                                            '{0}',
+	                                            @szuletesidatum,
 	                                            @beosztas,
 	                                            ROW(
                                                    @szerzodes,
-		                                            {1},
-		                                            {2}
+		                                            {0},
+		                                            {1}
 	                                            )
                                             )";
                     sql = String.Format(
                             sql,
-                            Uj.SzuletesiDatum,
                             Uj.Probaidos ? "TRUE" : "FALSE",
                             Uj.ProbaidoHossz);
                     NpgsqlCommand command;
@@ -125,6 +124,7 @@ namespace Nyilvantarto.mdl
                     command.CommandText = sql;
                     command.Parameters.Add(new NpgsqlParameter("@szemelyiszam", Uj.SzemelyiSzam ?? ""));
                     command.Parameters.Add(new NpgsqlParameter("@nev", Uj.Nev ?? ""));
+                    command.Parameters.Add(new NpgsqlParameter("@szuletesidatum", Uj.SzuletesiDatum));
                     command.Parameters.Add(new NpgsqlParameter("@beosztas", Uj.Beosztas ?? ""));
                     command.Parameters.Add(new NpgsqlParameter("@szerzodes", Uj.Szerzodes ?? ""));
                     command.ExecuteNonQuery();
@@ -334,12 +334,13 @@ namespace Nyilvantarto.mdl
                     {
                         String sql = @"UPDATE jarmu 
                                                     SET Tankolasok[Jarmu.UjTankolas] = 
-                                                    ROW('{0}', @bizonylatszam, {1}) WHERE
+                                                    ROW(@datum, @bizonylatszam, {0}) WHERE
                                                     Alvazszam = @vin;";
-                        sql = String.Format(sql, r.Datum, r.Liter.ToString().Replace(',', '.'));
+                        sql = String.Format(sql, r.Liter.ToString().Replace(',', '.'));
                         NpgsqlCommand command;
                         command = conn.CreateCommand();
                         command.CommandText = sql;
+                        command.Parameters.Add(new NpgsqlParameter("@datum", r.Datum));
                         command.Parameters.Add(new NpgsqlParameter("@bizonylatszam", r.Bizonylatszam ?? ""));
                         command.Parameters.Add(new NpgsqlParameter("@vin", vin ?? ""));
                         command.ExecuteNonQuery();
