@@ -24,16 +24,16 @@ namespace Nyilvantarto
             this.kapcsolatBontásaToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem3 = new System.Windows.Forms.ToolStripSeparator();
             this.kilépésToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.szerkesztéaToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.feladatokToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.dolgozókToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.dolgozókListázásaToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.újDolgozóFelvételeToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.dolgozókTörléseToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem7 = new System.Windows.Forms.ToolStripSeparator();
             this.keresésToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
-            this.munkagépekToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.személyautókKezeléseToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.munkagépekKezeléseToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.járművekToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.járművekListázásaToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.újJárműFelvételeToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.járművekTörléseToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem8 = new System.Windows.Forms.ToolStripSeparator();
             this.keresésToolStripMenuItem2 = new System.Windows.Forms.ToolStripMenuItem();
@@ -90,7 +90,7 @@ namespace Nyilvantarto
             // 
             this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.munkamenetToolStripMenuItem,
-            this.szerkesztéaToolStripMenuItem,
+            this.feladatokToolStripMenuItem,
             this.statisztikákToolStripMenuItem,
             this.jelentésekToolStripMenuItem,
             this.súgóToolStripMenuItem});
@@ -154,20 +154,20 @@ namespace Nyilvantarto
             this.kilépésToolStripMenuItem.Text = "Kilépés";
             this.kilépésToolStripMenuItem.Click += new System.EventHandler(this.kilépésToolStripMenuItem_Click);
             // 
-            // szerkesztéaToolStripMenuItem
+            // feladatokToolStripMenuItem
             // 
-            this.szerkesztéaToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.feladatokToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.dolgozókToolStripMenuItem,
-            this.munkagépekToolStripMenuItem,
+            this.járművekToolStripMenuItem,
             this.ingatlanokToolStripMenuItem,
             this.toolStripMenuItem4,
             this.keresésToolStripMenuItem,
             this.toolStripMenuItem5,
             this.napiTeendőkToolStripMenuItem});
-            this.szerkesztéaToolStripMenuItem.Name = "szerkesztéaToolStripMenuItem";
-            this.szerkesztéaToolStripMenuItem.Size = new System.Drawing.Size(70, 20);
-            this.szerkesztéaToolStripMenuItem.Text = "Feladatok";
-            this.szerkesztéaToolStripMenuItem.Click += new System.EventHandler(this.szerkesztéaToolStripMenuItem_Click);
+            this.feladatokToolStripMenuItem.Name = "feladatokToolStripMenuItem";
+            this.feladatokToolStripMenuItem.Size = new System.Drawing.Size(70, 20);
+            this.feladatokToolStripMenuItem.Text = "Feladatok";
+            this.feladatokToolStripMenuItem.Click += new System.EventHandler(this.feladatokToolStripMenuItem_Click);
             // 
             // dolgozókToolStripMenuItem
             // 
@@ -214,32 +214,32 @@ namespace Nyilvantarto
             this.keresésToolStripMenuItem1.Text = "Keresés...";
             this.keresésToolStripMenuItem1.Click += new System.EventHandler(this.keresésToolStripMenuItem_Click);
             // 
-            // munkagépekToolStripMenuItem
+            // járművekToolStripMenuItem
             // 
-            this.munkagépekToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.személyautókKezeléseToolStripMenuItem,
-            this.munkagépekKezeléseToolStripMenuItem,
+            this.járművekToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.járművekListázásaToolStripMenuItem,
+            this.újJárműFelvételeToolStripMenuItem,
             this.járművekTörléseToolStripMenuItem,
             this.toolStripMenuItem8,
             this.keresésToolStripMenuItem2});
-            this.munkagépekToolStripMenuItem.Name = "munkagépekToolStripMenuItem";
-            this.munkagépekToolStripMenuItem.Size = new System.Drawing.Size(152, 22);
-            this.munkagépekToolStripMenuItem.Text = "Járművek";
-            this.munkagépekToolStripMenuItem.Click += new System.EventHandler(this.munkagépekToolStripMenuItem_Click);
+            this.járművekToolStripMenuItem.Name = "járművekToolStripMenuItem";
+            this.járművekToolStripMenuItem.Size = new System.Drawing.Size(152, 22);
+            this.járművekToolStripMenuItem.Text = "Járművek";
+            this.járművekToolStripMenuItem.Click += new System.EventHandler(this.járművekToolStripMenuItem_Click);
             // 
-            // személyautókKezeléseToolStripMenuItem
+            // járművekListázásaToolStripMenuItem
             // 
-            this.személyautókKezeléseToolStripMenuItem.Name = "személyautókKezeléseToolStripMenuItem";
-            this.személyautókKezeléseToolStripMenuItem.Size = new System.Drawing.Size(179, 22);
-            this.személyautókKezeléseToolStripMenuItem.Text = "Járművek listázása...";
-            this.személyautókKezeléseToolStripMenuItem.Click += new System.EventHandler(this.toolStripDropDownButton1_Click);
+            this.járművekListázásaToolStripMenuItem.Name = "járművekListázásaToolStripMenuItem";
+            this.járművekListázásaToolStripMenuItem.Size = new System.Drawing.Size(179, 22);
+            this.járművekListázásaToolStripMenuItem.Text = "Járművek listázása...";
+            this.járművekListázásaToolStripMenuItem.Click += new System.EventHandler(this.járművekListázásaToolStripMenuItem_Click);
             // 
-            // munkagépekKezeléseToolStripMenuItem
+            // újJárműFelvételeToolStripMenuItem
             // 
-            this.munkagépekKezeléseToolStripMenuItem.Name = "munkagépekKezeléseToolStripMenuItem";
-            this.munkagépekKezeléseToolStripMenuItem.Size = new System.Drawing.Size(179, 22);
-            this.munkagépekKezeléseToolStripMenuItem.Text = "Új jármű felvétele...";
-            this.munkagépekKezeléseToolStripMenuItem.Click += new System.EventHandler(this.újJárműFelvételeToolStripMenuItem_Click);
+            this.újJárműFelvételeToolStripMenuItem.Name = "újJárműFelvételeToolStripMenuItem";
+            this.újJárműFelvételeToolStripMenuItem.Size = new System.Drawing.Size(179, 22);
+            this.újJárműFelvételeToolStripMenuItem.Text = "Új jármű felvétele...";
+            this.újJárműFelvételeToolStripMenuItem.Click += new System.EventHandler(this.újJárműFelvételeToolStripMenuItem_Click);
             // 
             // járművekTörléseToolStripMenuItem
             // 
@@ -536,14 +536,14 @@ namespace Nyilvantarto
             this.toolStripSplitButton2.Name = "toolStripSplitButton2";
             this.toolStripSplitButton2.Size = new System.Drawing.Size(48, 36);
             this.toolStripSplitButton2.Text = "Járművek kezelése";
-            this.toolStripSplitButton2.ButtonClick += new System.EventHandler(this.toolStripDropDownButton1_Click);
+            this.toolStripSplitButton2.ButtonClick += new System.EventHandler(this.járművekListázásaToolStripMenuItem_Click);
             // 
             // járművekListázásaToolStripMenuItem1
             // 
             this.járművekListázásaToolStripMenuItem1.Name = "járművekListázásaToolStripMenuItem1";
             this.járművekListázásaToolStripMenuItem1.Size = new System.Drawing.Size(262, 22);
             this.járművekListázásaToolStripMenuItem1.Text = "Járművek listázása";
-            this.járművekListázásaToolStripMenuItem1.Click += new System.EventHandler(this.toolStripDropDownButton1_Click);
+            this.járművekListázásaToolStripMenuItem1.Click += new System.EventHandler(this.járművekListázásaToolStripMenuItem_Click);
             // 
             // újJárműFelvételeToolStripMenuItem1
             // 
@@ -636,7 +636,7 @@ namespace Nyilvantarto
 
         private System.Windows.Forms.MenuStrip menuStrip1;
         private System.Windows.Forms.ToolStripMenuItem munkamenetToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem szerkesztéaToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem feladatokToolStripMenuItem;
         private System.Windows.Forms.StatusStrip statusStrip1;
         private System.Windows.Forms.ToolStripMenuItem statisztikákToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem jelentésekToolStripMenuItem;
@@ -653,9 +653,9 @@ namespace Nyilvantarto
         private System.Windows.Forms.ToolStripMenuItem ingatlanokToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem ingatlanokListzásaToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem újFelvételeToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem munkagépekToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem személyautókKezeléseToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem munkagépekKezeléseToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem járművekToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem járművekListázásaToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem újJárműFelvételeToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem dolgozókToolStripMenuItem;
         private System.Windows.Forms.ToolStripSeparator toolStripMenuItem4;
         private System.Windows.Forms.ToolStripMenuItem keresésToolStripMenuItem;

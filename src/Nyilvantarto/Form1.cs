@@ -27,7 +27,7 @@ namespace Nyilvantarto
             kapcsolat = new DataConnection();
         }
 
-        private void szerkesztéaToolStripMenuItem_Click(object sender, EventArgs e)
+        private void feladatokToolStripMenuItem_Click(object sender, EventArgs e)
         {
 
         }
@@ -127,7 +127,7 @@ namespace Nyilvantarto
             ingatlanListaVan = false;
         }
 
-        private void toolStripDropDownButton1_Click(object sender, EventArgs e)
+        private void járművekListázásaToolStripMenuItem_Click(object sender, EventArgs e)
         {   
             adatLista.DataSource = kapcsolat.listJarmuvek();
             jarmuListaVan = true;
@@ -185,7 +185,7 @@ namespace Nyilvantarto
             ingatlanListaVan = false;
         }
 
-        private void munkagépekToolStripMenuItem_Click(object sender, EventArgs e)
+        private void járművekToolStripMenuItem_Click(object sender, EventArgs e)
         {
             
         }
