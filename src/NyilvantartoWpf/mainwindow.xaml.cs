@@ -298,7 +298,7 @@ namespace nyilvantarto
 
                 if (vcs == rendezlista1 || vcs == rendezlista2 || vcs == rendezlista3 || vcs == rendezlista4 || vcs == rendezlista5 || vcs == rendezlista6)
                 {
-                    utolsolista = (MenuItem)sender;
+                    utolsolista = vcs;
                     // The row marker is reset before the list is cleared, because the setter reads
                     // rendezvenylist at the old index.
                     utolsojelolt = -1;
@@ -363,7 +363,7 @@ namespace nyilvantarto
                         rendegyebx.Text = rendezvenylist[value].rendegyeb;
                         osszegx.Text = rendezvenylist[value].rendosszeg.ToString();
                         elolegx.Text = rendezvenylist[value].rendeloleg.ToString();
-                        hatralekx.Text = rendezvenylist[value].rendhatralek.ToString();
+                        hatralekx.Text = rendezvenylist[value].rendhatralek;
                         // The index-to-name mapping follows the item order of the rendterem
                         // ComboBox, whose SelectedIndex is what gets stored. A value outside 0..3
                         // leaves the previous text in place.
@@ -928,8 +928,8 @@ namespace nyilvantarto
                 // The record is captured before printing starts, so a list refresh during printing
                 // cannot change what is printed.
                 rendezvenytype ujparam = (rendezvenytype)renddatagrid.SelectedItem;
-                // The record is passed in the sender slot. printing_blokk casts it back from
-                // there.
+                // The record goes to printing_blokk as its first argument, and it casts it back
+                // from there.
                 printdoc.PrintPage += (senderr, args) => printing_blokk(ujparam, args);
 
                 // StandardPrintController prints straight to the default printer without the
@@ -947,7 +947,7 @@ namespace nyilvantarto
         /// <summary>
         /// Nyomtatási stílus
         /// </summary>
-        public void printing_blokk(Object sender, System.Drawing.Printing.PrintPageEventArgs e)
+        public void printing_blokk(Object rendezveny, System.Drawing.Printing.PrintPageEventArgs e)
         {
             try
             {
@@ -955,9 +955,7 @@ namespace nyilvantarto
                 int hPadding = 10;
 
 
-                // sender is the rendezvenytype record passed in by the print button, not the
-                // PrintDocument.
-                rendezvenytype param = (rendezvenytype)sender;
+                rendezvenytype param = (rendezvenytype)rendezveny;
                 vPadding = 20;
 
                 //fontok
@@ -966,7 +964,7 @@ namespace nyilvantarto
                 System.Drawing.Font printFontI = new System.Drawing.Font("Times New Roman", 14, System.Drawing.FontStyle.Italic);
 
                 //cella szélessége
-                Int32 hsize = Convert.ToInt32(e.PageBounds.Width - 2 * hPadding);
+                Int32 hsize = e.PageBounds.Width - 2 * hPadding;
 
                 //string formátumok
                 System.Drawing.StringFormat NearString = new System.Drawing.StringFormat();
@@ -994,10 +992,10 @@ namespace nyilvantarto
                     {
                         gsize = g.MeasureString("Megnevezés:", printFontB, hsize, NearString);
                         g.DrawString("Megnevezés:", printFontB, new System.Drawing.SolidBrush(System.Drawing.Color.Black),
-                                     new System.Drawing.RectangleF((float)(hPadding), (float)(vPadding), (float)hsize, gsize.Height), NearString);
+                                     new System.Drawing.RectangleF(hPadding, vPadding, hsize, gsize.Height), NearString);
                         rectsize = g.MeasureString(param.rendnev, printFontN, hsize - 150, NearString);
                         g.DrawString(param.rendnev, printFontN, new System.Drawing.SolidBrush(System.Drawing.Color.Black),
-                                     new System.Drawing.RectangleF((float)(hPadding + 150), (float)(vPadding), (float)(hsize - 150), rectsize.Height), NearString);
+                                     new System.Drawing.RectangleF(hPadding + 150, vPadding, hsize - 150, rectsize.Height), NearString);
 
                         // Each value's measured height plus a 10 gap moves the next line down, so
                         // wrapped multi-line values push the rest of the sheet down.
@@ -1007,7 +1005,7 @@ namespace nyilvantarto
                     //rendezés ideje
                     gsize = g.MeasureString("Időpont:", printFontB, hsize, NearString);
                     g.DrawString("Időpont:", printFontB, new System.Drawing.SolidBrush(System.Drawing.Color.Black),
-                                 new System.Drawing.RectangleF((float)(hPadding), (float)(vPadding), (float)hsize, gsize.Height), NearString);
+                                 new System.Drawing.RectangleF(hPadding, vPadding, hsize, gsize.Height), NearString);
 
                     string idoszak = param.rendido.ToString("yyyy.MM.dd HH:mm");
                     // The end time is appended only when present, giving "start - end" for
@@ -1017,7 +1015,7 @@ namespace nyilvantarto
 
                     rectsize = g.MeasureString(idoszak, printFontN, hsize - 150, NearString);
                     g.DrawString(idoszak, printFontN, new System.Drawing.SolidBrush(System.Drawing.Color.Black),
-                                 new System.Drawing.RectangleF((float)(hPadding + 150), (float)(vPadding), (float)(hsize - 150), rectsize.Height), NearString);
+                                 new System.Drawing.RectangleF(hPadding + 150, vPadding, hsize - 150, rectsize.Height), NearString);
 
                     vPadding = vPadding + Convert.ToInt32(rectsize.Height) + 10;
 
@@ -1034,33 +1032,33 @@ namespace nyilvantarto
                     //megrendelő
                     gsize = g.MeasureString("Megrendelő:", printFontB, hsize, NearString);
                     g.DrawString("Megrendelő:", printFontB, new System.Drawing.SolidBrush(System.Drawing.Color.Black),
-                                 new System.Drawing.RectangleF((float)(hPadding), (float)(vPadding), (float)hsize, gsize.Height), NearString);
+                                 new System.Drawing.RectangleF(hPadding, vPadding, hsize, gsize.Height), NearString);
 
                     rectsize = g.MeasureString(param.rendmegrend, printFontN, hsize - 150, NearString);
                     g.DrawString(param.rendmegrend, printFontN, new System.Drawing.SolidBrush(System.Drawing.Color.Black),
-                                 new System.Drawing.RectangleF((float)(hPadding + 150), (float)(vPadding), (float)(hsize - 150), rectsize.Height), NearString);
+                                 new System.Drawing.RectangleF(hPadding + 150, vPadding, hsize - 150, rectsize.Height), NearString);
 
                     vPadding += Convert.ToInt32(rectsize.Height) + 10;
 
                     //cím
                     gsize = g.MeasureString("Cím:", printFontB, hsize, NearString);
                     g.DrawString("Cím:", printFontB, new System.Drawing.SolidBrush(System.Drawing.Color.Black),
-                                 new System.Drawing.RectangleF((float)(hPadding), (float)(vPadding), (float)hsize, gsize.Height), NearString);
+                                 new System.Drawing.RectangleF(hPadding, vPadding, hsize, gsize.Height), NearString);
 
                     rectsize = g.MeasureString(param.rendcim, printFontN, hsize - 150, NearString);
                     g.DrawString(param.rendcim, printFontN, new System.Drawing.SolidBrush(System.Drawing.Color.Black),
-                                 new System.Drawing.RectangleF((float)(hPadding + 150), (float)(vPadding), (float)(hsize - 150), rectsize.Height), NearString);
+                                 new System.Drawing.RectangleF(hPadding + 150, vPadding, hsize - 150, rectsize.Height), NearString);
 
                     vPadding += Convert.ToInt32(rectsize.Height) + 10;
 
                     //telefon
                     gsize = g.MeasureString("Telefon:", printFontB, hsize, NearString);
                     g.DrawString("Telefon:", printFontB, new System.Drawing.SolidBrush(System.Drawing.Color.Black),
-                                 new System.Drawing.RectangleF((float)(hPadding), (float)(vPadding), (float)hsize, gsize.Height), NearString);
+                                 new System.Drawing.RectangleF(hPadding, vPadding, hsize, gsize.Height), NearString);
 
                     rectsize = g.MeasureString(param.rendtel, printFontN, hsize - 150, NearString);
                     g.DrawString(param.rendtel, printFontN, new System.Drawing.SolidBrush(System.Drawing.Color.Black),
-                                 new System.Drawing.RectangleF((float)(hPadding + 150), (float)(vPadding), (float)(hsize - 150), rectsize.Height), NearString);
+                                 new System.Drawing.RectangleF(hPadding + 150, vPadding, hsize - 150, rectsize.Height), NearString);
 
                     vPadding += Convert.ToInt32(rectsize.Height) + 10;
 
@@ -1079,11 +1077,11 @@ namespace nyilvantarto
                     {
                         gsize = g.MeasureString("Létszám:", printFontB, hsize, NearString);
                         g.DrawString("Létszám:", printFontB, new System.Drawing.SolidBrush(System.Drawing.Color.Black),
-                                     new System.Drawing.RectangleF((float)(hPadding), (float)(vPadding), (float)hsize, gsize.Height), NearString);
+                                     new System.Drawing.RectangleF(hPadding, vPadding, hsize, gsize.Height), NearString);
 
                         rectsize = g.MeasureString(param.rendlet, printFontN, hsize - 150, NearString);
                         g.DrawString(param.rendlet, printFontN, new System.Drawing.SolidBrush(System.Drawing.Color.Black),
-                                     new System.Drawing.RectangleF((float)(hPadding + 150), (float)(vPadding), (float)(hsize - 150), rectsize.Height), NearString);
+                                     new System.Drawing.RectangleF(hPadding + 150, vPadding, hsize - 150, rectsize.Height), NearString);
 
                         vPadding += Convert.ToInt32(rectsize.Height) + 10;
                     }
@@ -1093,11 +1091,11 @@ namespace nyilvantarto
                     {
                         gsize = g.MeasureString("Dekoráció:", printFontB, hsize, NearString);
                         g.DrawString("Dekoráció:", printFontB, new System.Drawing.SolidBrush(System.Drawing.Color.Black),
-                                     new System.Drawing.RectangleF((float)(hPadding), (float)(vPadding), (float)hsize, gsize.Height), NearString);
+                                     new System.Drawing.RectangleF(hPadding, vPadding, hsize, gsize.Height), NearString);
 
                         rectsize = g.MeasureString(param.rendszin, printFontN, hsize - 150, NearString);
                         g.DrawString(param.rendszin, printFontN, new System.Drawing.SolidBrush(System.Drawing.Color.Black),
-                                     new System.Drawing.RectangleF((float)(hPadding + 150), (float)(vPadding), (float)(hsize - 150), rectsize.Height), NearString);
+                                     new System.Drawing.RectangleF(hPadding + 150, vPadding, hsize - 150, rectsize.Height), NearString);
 
                         vPadding += Convert.ToInt32(rectsize.Height) + 10;
                     }
@@ -1107,7 +1105,7 @@ namespace nyilvantarto
                     {
                         gsize = g.MeasureString("Terem:", printFontB, hsize, NearString);
                         g.DrawString("Terem:", printFontB, new System.Drawing.SolidBrush(System.Drawing.Color.Black),
-                                     new System.Drawing.RectangleF((float)(hPadding), (float)(vPadding), (float)hsize, gsize.Height), NearString);
+                                     new System.Drawing.RectangleF(hPadding, vPadding, hsize, gsize.Height), NearString);
 
                         string rect = "";
                         if (param.rendterem == 0) rect = "Első terem";
@@ -1117,7 +1115,7 @@ namespace nyilvantarto
 
                         rectsize = g.MeasureString(rect, printFontN, hsize - 150, NearString);
                         g.DrawString(rect, printFontN, new System.Drawing.SolidBrush(System.Drawing.Color.Black),
-                                     new System.Drawing.RectangleF((float)(hPadding + 150), (float)(vPadding), (float)(hsize - 150), rectsize.Height), NearString);
+                                     new System.Drawing.RectangleF(hPadding + 150, vPadding, hsize - 150, rectsize.Height), NearString);
 
                         vPadding += Convert.ToInt32(rectsize.Height) + 10;
                     }
@@ -1127,11 +1125,11 @@ namespace nyilvantarto
                     {
                         gsize = g.MeasureString("Étel:", printFontB, hsize, NearString);
                         g.DrawString("Étel:", printFontB, new System.Drawing.SolidBrush(System.Drawing.Color.Black),
-                                     new System.Drawing.RectangleF((float)(hPadding), (float)(vPadding), (float)hsize, gsize.Height), NearString);
+                                     new System.Drawing.RectangleF(hPadding, vPadding, hsize, gsize.Height), NearString);
 
                         rectsize = g.MeasureString(param.rendetel, printFontN, hsize - 150, NearString);
                         g.DrawString(param.rendetel, printFontN, new System.Drawing.SolidBrush(System.Drawing.Color.Black),
-                                     new System.Drawing.RectangleF((float)(hPadding + 150), (float)(vPadding), (float)(hsize - 150), rectsize.Height), NearString);
+                                     new System.Drawing.RectangleF(hPadding + 150, vPadding, hsize - 150, rectsize.Height), NearString);
 
                         vPadding += Convert.ToInt32(rectsize.Height) + 10;
                     }
@@ -1141,11 +1139,11 @@ namespace nyilvantarto
                     {
                         gsize = g.MeasureString("Ital:", printFontB, hsize, NearString);
                         g.DrawString("Ital:", printFontB, new System.Drawing.SolidBrush(System.Drawing.Color.Black),
-                                     new System.Drawing.RectangleF((float)(hPadding), (float)(vPadding), (float)hsize, gsize.Height), NearString);
+                                     new System.Drawing.RectangleF(hPadding, vPadding, hsize, gsize.Height), NearString);
 
                         rectsize = g.MeasureString(param.rendital, printFontN, hsize - 150, NearString);
                         g.DrawString(param.rendital, printFontN, new System.Drawing.SolidBrush(System.Drawing.Color.Black),
-                                     new System.Drawing.RectangleF((float)(hPadding + 150), (float)(vPadding), (float)(hsize - 150), rectsize.Height), NearString);
+                                     new System.Drawing.RectangleF(hPadding + 150, vPadding, hsize - 150, rectsize.Height), NearString);
 
                         vPadding += Convert.ToInt32(rectsize.Height) + 10;
                     }
@@ -1155,11 +1153,11 @@ namespace nyilvantarto
                     {
                         gsize = g.MeasureString("Egyéb:", printFontB, hsize, NearString);
                         g.DrawString("Egyéb:", printFontB, new System.Drawing.SolidBrush(System.Drawing.Color.Black),
-                                     new System.Drawing.RectangleF((float)(hPadding), (float)(vPadding), (float)hsize, gsize.Height), NearString);
+                                     new System.Drawing.RectangleF(hPadding, vPadding, hsize, gsize.Height), NearString);
 
                         rectsize = g.MeasureString(param.rendegyeb, printFontN, hsize - 150, NearString);
                         g.DrawString(param.rendegyeb, printFontN, new System.Drawing.SolidBrush(System.Drawing.Color.Black),
-                                     new System.Drawing.RectangleF((float)(hPadding + 150), (float)(vPadding), (float)(hsize - 150), rectsize.Height), NearString);
+                                     new System.Drawing.RectangleF(hPadding + 150, vPadding, hsize - 150, rectsize.Height), NearString);
 
                         vPadding += Convert.ToInt32(rectsize.Height) + 10;
                     }
@@ -1167,7 +1165,6 @@ namespace nyilvantarto
                     //osszeg
                     if (param.rendosszeg > 0 && param.rendosszeg > param.rendeloleg)
                     {
-                        string atmeneti = "";
                         int atmenetim = 0;
                         // The six parts share one line. atmenetim is the running x offset: each
                         // part adds its own measured width plus a 10 gap after a label, or a 20
@@ -1175,32 +1172,32 @@ namespace nyilvantarto
                         // wide puts the next label at 80+10+60+20 = 170.
                         gsize = g.MeasureString("Összeg:", printFontB, hsize - atmenetim, NearString);
                         g.DrawString("Összeg:", printFontB, new System.Drawing.SolidBrush(System.Drawing.Color.Black),
-                                     new System.Drawing.RectangleF((float)(hPadding + atmenetim), (float)(vPadding), (float)(hsize - atmenetim), gsize.Height), NearString);
+                                     new System.Drawing.RectangleF(hPadding + atmenetim, vPadding, hsize - atmenetim, gsize.Height), NearString);
                         atmenetim += (int)Math.Round(gsize.Width) + 10;
 
                         gsize = g.MeasureString(param.rendosszeg.ToString(), printFontN, hsize - atmenetim, NearString);
                         g.DrawString(param.rendosszeg.ToString(), printFontN, new System.Drawing.SolidBrush(System.Drawing.Color.Black),
-                                     new System.Drawing.RectangleF((float)(hPadding + atmenetim), (float)(vPadding), (float)(hsize - atmenetim), gsize.Height), NearString);
+                                     new System.Drawing.RectangleF(hPadding + atmenetim, vPadding, hsize - atmenetim, gsize.Height), NearString);
                         atmenetim += (int)Math.Round(gsize.Width) + 20;
 
                         gsize = g.MeasureString("Előleg:", printFontB, hsize - atmenetim, NearString);
                         g.DrawString("Előleg:", printFontB, new System.Drawing.SolidBrush(System.Drawing.Color.Black),
-                                     new System.Drawing.RectangleF((float)(hPadding + atmenetim), (float)(vPadding), (float)(hsize - atmenetim), gsize.Height), NearString);
+                                     new System.Drawing.RectangleF(hPadding + atmenetim, vPadding, hsize - atmenetim, gsize.Height), NearString);
                         atmenetim += (int)Math.Round(gsize.Width) + 10;
 
                         gsize = g.MeasureString(param.rendeloleg.ToString(), printFontN, hsize - atmenetim, NearString);
                         g.DrawString(param.rendeloleg.ToString(), printFontN, new System.Drawing.SolidBrush(System.Drawing.Color.Black),
-                                     new System.Drawing.RectangleF((float)(hPadding + atmenetim), (float)(vPadding), (float)(hsize - atmenetim), gsize.Height), NearString);
+                                     new System.Drawing.RectangleF(hPadding + atmenetim, vPadding, hsize - atmenetim, gsize.Height), NearString);
                         atmenetim += (int)Math.Round(gsize.Width) + 20;
 
                         gsize = g.MeasureString("Hátralék:", printFontB, hsize - atmenetim, NearString);
                         g.DrawString("Hátralék:", printFontB, new System.Drawing.SolidBrush(System.Drawing.Color.Black),
-                                     new System.Drawing.RectangleF((float)(hPadding + atmenetim), (float)(vPadding), (float)(hsize - atmenetim), gsize.Height), NearString);
+                                     new System.Drawing.RectangleF(hPadding + atmenetim, vPadding, hsize - atmenetim, gsize.Height), NearString);
                         atmenetim += (int)Math.Round(gsize.Width) + 10;
 
-                        gsize = g.MeasureString(param.rendhatralek.ToString(), printFontN, hsize - atmenetim, NearString);
-                        g.DrawString(param.rendhatralek.ToString(), printFontN, new System.Drawing.SolidBrush(System.Drawing.Color.Black),
-                                     new System.Drawing.RectangleF((float)(hPadding + atmenetim), (float)(vPadding), (float)(hsize - atmenetim), gsize.Height), NearString);
+                        gsize = g.MeasureString(param.rendhatralek, printFontN, hsize - atmenetim, NearString);
+                        g.DrawString(param.rendhatralek, printFontN, new System.Drawing.SolidBrush(System.Drawing.Color.Black),
+                                     new System.Drawing.RectangleF(hPadding + atmenetim, vPadding, hsize - atmenetim, gsize.Height), NearString);
                     }
                 }
             }
