@@ -88,8 +88,7 @@ namespace Nyilvantarto.mdl
             if (conn.State == ConnectionState.Open)
             {
                 NpgsqlCommand command = new NpgsqlCommand(sql, conn);
-                NpgsqlDataReader result = command.ExecuteReader();
-                return result;
+                return command.ExecuteReader();
             }
             MessageBox.Show("Nincs élő kapcsolat!",
                         "Hiba",
