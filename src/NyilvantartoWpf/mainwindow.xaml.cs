@@ -770,7 +770,7 @@ namespace nyilvantarto
         /// <summary>
         /// Kiszállítás és rendelés ügyeinek felvitele
         /// </summary>
-        private void Button_Click(object sender, RoutedEventArgs e)
+        private void kiszmentes_Click(object sender, RoutedEventArgs e)
         {
             try
             {
